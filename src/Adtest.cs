@@ -17,6 +17,7 @@ public class Adtest : MonoBehaviour
 
         AdRequest adRequest = new AdRequest.Builder().Build();
 
+        bannerAd?.Destroy();
         bannerAd = new BannerView(bannerID, AdSize.Banner, AdPosition.Top);
 
         bannerAd.LoadAd(adRequest);

@@ -21,10 +21,9 @@ public class ScriptTests
         ((Adtest)scripts[2]).showBannerAd();
         Call(scripts, "Update");
         Assert.Equal("Banner shown\n", output.ToString());
+        ((Adtest)scripts[2]).showBannerAd();
         PlayerPrefs.SetInt("AdPass", 5);
         Call(scripts, "Update");
-        Call(scripts, "Update");
-        ((Adtest)scripts[2]).showBannerAd();
         Call(scripts, "Update");
         Assert.Equal("Banner shown\nBanner destroyed\nBanner shown\nBanner destroyed\n", output.ToString());
     }
